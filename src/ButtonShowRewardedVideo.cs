@@ -1,0 +1,16 @@
+using TalroDor.Ads;
+using UnityEngine;
+
+public class ButtonShowRewardedVideo : ButtonBase
+{
+    private void Start()
+    {
+        SetText("Show Rewarded Video");
+    }
+
+    public override void OnClicked()
+    {
+        // The callback only logs the result; it grants nothing.
+        AdsManager.instance.ShowRewardedVideo(obj => { print("rewarded video success ? ===> " + obj); });
+    }
+}
