@@ -24,7 +24,7 @@ public class SonLevel : MonoBehaviour
     public void SonLevelGuncelle(int level)
     {
         // Requires an active SonLevel object with a TextMesh.
-        GameObject.Find("SonLevel").GetComponent<TextMesh>().text = textNumLevel.ToString();
+        GameObject.Find("SonLevel").GetComponent<TextMesh>().text = level.ToString();
 
     }
 }
