@@ -12,7 +12,7 @@ public class SonLevel : MonoBehaviour
         get { return _level; }
         set
         {
-            this._level = value;
+            _level = value;
 
             // Level is kept even without a label.
             if (textNumLevel != null)
