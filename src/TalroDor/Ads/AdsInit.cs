@@ -5,9 +5,9 @@ namespace TalroDor.Ads
     public class AdsInit : MonoBehaviour
     {
         public ADIDS _ADIDS;
-        public void SetADIDS(ADIDS t)
+        public void SetADIDS(ADIDS adIds)
         {
-            _ADIDS = t;
+            _ADIDS = adIds;
         }
 
         void Awake()
@@ -21,26 +21,26 @@ namespace TalroDor.Ads
                 // Unity does not run the manager's own Awake or OnEnable before its fields are
                 // copied over.
                 _container.SetActive(false);
-                AdsManager _tempa = _container.AddComponent<AdsManager>();
-                _tempa.enabled = false;
+                AdsManager _manager = _container.AddComponent<AdsManager>();
+                _manager.enabled = false;
                 _container.name = "_AdsManager";
-                _tempa.adIds = _ADIDS;
-                _tempa.randomize = _ADIDS.RandomizeNetworks;
-                _tempa.bannerNetworks = _ADIDS.bannerNetworks;
-                _tempa.interstitialNetworks = _ADIDS.interstitialNetworks;
-                _tempa.videoNetworks = _ADIDS.videoNetworks;
-                _tempa.rewardedVideoNetworks = _ADIDS.rewardedVideoNetworks;
-                _tempa.interstitialNetworkToShowAtRun = _ADIDS.interstitialNetworkToShowAtRun;
-                _tempa.showInterstitialFirstRun = _ADIDS.showInterstitialFirstRun;
-                _tempa.showBannerAtRun = _ADIDS.showBannerAtRun;
-                _tempa.AdmobBannerSize = _ADIDS.AdmobBannerSize;
-                _tempa.AdmobBannerPosition = _ADIDS.AdmobBannerPosition;
-                _tempa.enabled = true;
+                _manager.adIds = _ADIDS;
+                _manager.randomize = _ADIDS.RandomizeNetworks;
+                _manager.bannerNetworks = _ADIDS.bannerNetworks;
+                _manager.interstitialNetworks = _ADIDS.interstitialNetworks;
+                _manager.videoNetworks = _ADIDS.videoNetworks;
+                _manager.rewardedVideoNetworks = _ADIDS.rewardedVideoNetworks;
+                _manager.interstitialNetworkToShowAtRun = _ADIDS.interstitialNetworkToShowAtRun;
+                _manager.showInterstitialFirstRun = _ADIDS.showInterstitialFirstRun;
+                _manager.showBannerAtRun = _ADIDS.showBannerAtRun;
+                _manager.AdmobBannerSize = _ADIDS.AdmobBannerSize;
+                _manager.AdmobBannerPosition = _ADIDS.AdmobBannerPosition;
+                _manager.enabled = true;
                 _container.SetActive(true);
                 // DOAwake and DOStart are called right after reactivation, once every setting is
                 // in place.
-                _tempa.DOAwake();
-                _tempa.DOStart();
+                _manager.DOAwake();
+                _manager.DOStart();
             }
             // Runs whether or not a manager was created.
             Destroy(gameObject);
