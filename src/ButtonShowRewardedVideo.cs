@@ -11,6 +11,6 @@ public class ButtonShowRewardedVideo : ButtonBase
     public override void OnClicked()
     {
         // The callback only logs the result; it grants nothing.
-        AdsManager.instance.ShowRewardedVideo(obj => { print("rewarded video success ? ===> " + obj); });
+        AdsManager.instance.ShowRewardedVideo(success => { print("rewarded video success ? ===> " + success); });
     }
 }
